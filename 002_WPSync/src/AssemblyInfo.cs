@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("WPSyncWPF")]
+[assembly: AssemblyVersion("1.0.11.0")]

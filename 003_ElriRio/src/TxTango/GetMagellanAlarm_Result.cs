@@ -1,0 +1,38 @@
+namespace ElriRio.TxTango {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
+    public partial class GetMagellanAlarm : ExecutionResult {
+
+        private MagellanTracerIdentifierResult magellanTracerField;
+
+        private MagellanTracerAlarmInfo[] magellanTracerAlarmsField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public MagellanTracerIdentifierResult MagellanTracer {
+            get {
+                return this.magellanTracerField;
+            }
+            set {
+                this.magellanTracerField = value;
+                this.RaisePropertyChanged("MagellanTracer");
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        public MagellanTracerAlarmInfo[] MagellanTracerAlarms {
+            get {
+                return this.magellanTracerAlarmsField;
+            }
+            set {
+                this.magellanTracerAlarmsField = value;
+                this.RaisePropertyChanged("MagellanTracerAlarms");
+            }
+        }
+    }
+}

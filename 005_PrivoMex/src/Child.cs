@@ -1,0 +1,11 @@
+namespace PrivoMex
+{
+    /// <summary>
+    /// A child entry with only an id and preview.
+    /// </summary>
+    public class Child
+    {
+        public int id { get; set; }
+        public string preview { get; set; }
+    }
+}
