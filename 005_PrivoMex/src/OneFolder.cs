@@ -1,0 +1,11 @@
+namespace PrivoMex
+{
+    /// <summary>
+    /// One folder of a folder answer.
+    /// </summary>
+    public class OneFolder
+    {
+        public int id { get; set; }
+        public string name { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace PrivoMex
+{
+    /// <summary>
+    /// One company of a company list answer.
+    /// </summary>
+    public class Societe
+    {
+        public int id { get; set; }
+        public string name { get; set; }
+    }
+}
