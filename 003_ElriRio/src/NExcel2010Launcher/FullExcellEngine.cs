@@ -104,8 +104,8 @@ namespace NExcel2010Launcher
             // Starts from this domain's evidence and adds the executing assembly's folder and the
             // MyComputer zone.
             Evidence adevidence = new Evidence(AppDomain.CurrentDomain.Evidence);
-            adevidence.AddAssemblyEvidence(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
-            adevidence.AddHostEvidence(new Zone(SecurityZone.MyComputer));
+            adevidence.AddAssembly(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
+            adevidence.AddHost(new Zone(SecurityZone.MyComputer));
             ad = AppDomain.CreateDomain("Processor AppDomain", adevidence, setup);
             // The engine is created inside the new domain, and ex is what crosses back into this
             // one.
@@ -241,8 +241,8 @@ namespace NExcel2010Launcher
             setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.ToString();
 
             Evidence adevidence = new Evidence(AppDomain.CurrentDomain.Evidence);
-            adevidence.AddAssemblyEvidence(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
-            adevidence.AddHostEvidence(new Zone(SecurityZone.MyComputer));
+            adevidence.AddAssembly(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
+            adevidence.AddHost(new Zone(SecurityZone.MyComputer));
             ad = AppDomain.CreateDomain("Processor AppDomain", adevidence, setup);
             ex = (ElriRio.NExcel2010.ExcelEngine)ad.CreateInstanceAndUnwrap(typeof(ElriRio.NExcel2010.ExcelEngine).Assembly.FullName, typeof(ElriRio.NExcel2010.ExcelEngine).FullName);
             return ex.Workbook(fileName);
