@@ -102,7 +102,8 @@ namespace NExcel2010Launcher
             // there.
             setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.ToString();
             // Starts from this domain's evidence and adds the executing assembly's folder and the
-            // MyComputer zone.
+            // MyComputer zone (AddAssembly and AddHost, which Mono has, where it lacks the generic
+            // AddAssemblyEvidence and AddHostEvidence).
             Evidence adevidence = new Evidence(AppDomain.CurrentDomain.Evidence);
             adevidence.AddAssembly(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
             adevidence.AddHost(new Zone(SecurityZone.MyComputer));
