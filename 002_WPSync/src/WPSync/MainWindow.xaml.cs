@@ -136,8 +136,8 @@ namespace WPSync
             {
                 _config = new FirebaseConfig
                 {
-                    AuthSecret = "YOUR_FIREBASE_AUTH_SECRET",
-                    BasePath = "https://sync-database.example/"
+                    AuthSecret = Environment.GetEnvironmentVariable("WPSYNC_DATABASE_SECRET") ?? "YOUR_FIREBASE_AUTH_SECRET",
+                    BasePath = Environment.GetEnvironmentVariable("WPSYNC_DATABASE_URL") ?? "https://sync-database.example/"
                 };
                 _client = new FirebaseClient(_config);
                 // Markers and streams come first, then the mail service, which is given this
