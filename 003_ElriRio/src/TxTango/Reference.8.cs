@@ -14,6 +14,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumActivityStatus {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -21,6 +24,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumActivityType {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -28,6 +34,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumCancelStatus {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -55,6 +64,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumDataKind {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -62,6 +74,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumDeviceType {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -69,6 +84,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumDiagnosticType {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -76,6 +94,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumEcoScope {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -176,6 +197,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumSynchronisationStatus {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -183,6 +207,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumTextMessageStatus {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -190,6 +217,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumTransferStatus {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -197,6 +227,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumValidatedHours {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
@@ -214,6 +247,9 @@ namespace ElriRio.TxTango {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public enum enumViaRouteBehavior {
+        
+        /// <remarks/>
+        NONE,
     }
     
     /// <remarks/>
