@@ -75,8 +75,8 @@ namespace ElriRio.TxTango
             
             place.Position = new Position();
             double?[] resul = GetAdressPosition(cpays, cloc, ccp, cadresse, number);
-            place.Position.Latitude = resul[0];
-            place.Position.Longitude = resul[1];
+            place.Position.Latitude = resul[1];
+            place.Position.Longitude = resul[0];
 
             if (!String.IsNullOrEmpty(valueKey91))
             {
@@ -625,7 +625,7 @@ namespace ElriRio.TxTango
             BasicHttpBinding basicHttpBinding = new BasicHttpBinding()
             {
                 OpenTimeout = TimeSpan.MaxValue,
-                SendTimeout = TimeSpan.MaxValue,
+                SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue), // about 24 days: TimeSpan.MaxValue overflows HttpWebRequest.Timeout under Mono
                 ReceiveTimeout = TimeSpan.MaxValue,
                 CloseTimeout = TimeSpan.MaxValue
             };
