@@ -50,7 +50,44 @@ namespace ElriRio.TxTango {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
-    public partial class Activity {
+    public partial class Activity : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int iDField;
+        
+        private string nameField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int ID {
+            get {
+                return this.iDField;
+            }
+            set {
+                this.iDField = value;
+                this.RaisePropertyChanged("ID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("Name");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
@@ -589,24 +626,12 @@ namespace ElriRio.TxTango {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public partial class DateTimeRangeSelection : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private System.DateTime endDateField;
-        
         private System.DateTime startDateField;
+        
+        private System.DateTime endDateField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public System.DateTime EndDate {
-            get {
-                return this.endDateField;
-            }
-            set {
-                this.endDateField = value;
-                this.RaisePropertyChanged("EndDate");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public System.DateTime StartDate {
             get {
                 return this.startDateField;
@@ -614,6 +639,18 @@ namespace ElriRio.TxTango {
             set {
                 this.startDateField = value;
                 this.RaisePropertyChanged("StartDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime EndDate {
+            get {
+                return this.endDateField;
+            }
+            set {
+                this.endDateField = value;
+                this.RaisePropertyChanged("EndDate");
             }
         }
         
@@ -871,24 +908,12 @@ namespace ElriRio.TxTango {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public partial class DocumentsResult_V3 : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private System.Nullable<int> scannedPagesField;
-        
         private System.Nullable<long> scanIDField;
+        
+        private System.Nullable<int> scannedPagesField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
-        public System.Nullable<int> ScannedPages {
-            get {
-                return this.scannedPagesField;
-            }
-            set {
-                this.scannedPagesField = value;
-                this.RaisePropertyChanged("ScannedPages");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
         public System.Nullable<long> ScanID {
             get {
                 return this.scanIDField;
@@ -896,6 +921,18 @@ namespace ElriRio.TxTango {
             set {
                 this.scanIDField = value;
                 this.RaisePropertyChanged("ScanID");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public System.Nullable<int> ScannedPages {
+            get {
+                return this.scannedPagesField;
+            }
+            set {
+                this.scannedPagesField = value;
+                this.RaisePropertyChanged("ScannedPages");
             }
         }
         
@@ -1240,7 +1277,30 @@ namespace ElriRio.TxTango {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
-    public partial class GetActivityList {
+    public partial class GetActivityList : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private Activity[] activitiesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        public Activity[] Activities {
+            get {
+                return this.activitiesField;
+            }
+            set {
+                this.activitiesField = value;
+                this.RaisePropertyChanged("Activities");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
@@ -1861,7 +1921,44 @@ namespace ElriRio.TxTango {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
-    public partial class GetPlanningHistoricalSelectionInterfaceResult_v4 {
+    public partial class GetPlanningHistoricalSelectionInterfaceResult_v4 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private TripItemResult_V5[] tripsField;
+        
+        private PlaceItemResult_V4[] placesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        public TripItemResult_V5[] Trips {
+            get {
+                return this.tripsField;
+            }
+            set {
+                this.tripsField = value;
+                this.RaisePropertyChanged("Trips");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        public PlaceItemResult_V4[] Places {
+            get {
+                return this.placesField;
+            }
+            set {
+                this.placesField = value;
+                this.RaisePropertyChanged("Places");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
@@ -1919,6 +2016,8 @@ namespace ElriRio.TxTango {
         
         private TripItemResult_V5[] tripsField;
         
+        private PlaceItemResult_V4[] placesField;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
         public TripItemResult_V5[] Trips {
@@ -1928,6 +2027,18 @@ namespace ElriRio.TxTango {
             set {
                 this.tripsField = value;
                 this.RaisePropertyChanged("Trips");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=1)]
+        public PlaceItemResult_V4[] Places {
+            get {
+                return this.placesField;
+            }
+            set {
+                this.placesField = value;
+                this.RaisePropertyChanged("Places");
             }
         }
         
@@ -4328,7 +4439,72 @@ namespace ElriRio.TxTango {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
-    public partial class PlaceItemResult_V4 {
+    public partial class PlaceItemResult_V4 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string placeIdField;
+        
+        private string driverDisplayField;
+        
+        private string commentField;
+        
+        private System.DateTime executionDateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string PlaceId {
+            get {
+                return this.placeIdField;
+            }
+            set {
+                this.placeIdField = value;
+                this.RaisePropertyChanged("PlaceId");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DriverDisplay {
+            get {
+                return this.driverDisplayField;
+            }
+            set {
+                this.driverDisplayField = value;
+                this.RaisePropertyChanged("DriverDisplay");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+                this.RaisePropertyChanged("Comment");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime ExecutionDate {
+            get {
+                return this.executionDateField;
+            }
+            set {
+                this.executionDateField = value;
+                this.RaisePropertyChanged("ExecutionDate");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
@@ -4742,14 +4918,26 @@ namespace ElriRio.TxTango {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
     public partial class PlanningSelection_V3 : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private PlanningItemSelection_V2 itemField;
+        
         private PlanningHistoricalSelection_V2 historicalField;
         
         private GetPlanningOptionsSelection optionsField;
         
-        private PlanningItemSelection_V2 itemField;
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PlanningItemSelection_V2 Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+                this.RaisePropertyChanged("Item");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public PlanningHistoricalSelection_V2 Historical {
             get {
                 return this.historicalField;
@@ -4761,7 +4949,7 @@ namespace ElriRio.TxTango {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
         public GetPlanningOptionsSelection Options {
             get {
                 return this.optionsField;
@@ -4769,18 +4957,6 @@ namespace ElriRio.TxTango {
             set {
                 this.optionsField = value;
                 this.RaisePropertyChanged("Options");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public PlanningItemSelection_V2 Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-                this.RaisePropertyChanged("Item");
             }
         }
         
@@ -6502,7 +6678,86 @@ namespace ElriRio.TxTango {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://transics.org")]
-    public partial class TripItemResult_V5 {
+    public partial class TripItemResult_V5 : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string tripIdField;
+        
+        private string driverDisplayField;
+        
+        private string commentField;
+        
+        private System.DateTime executionDateField;
+        
+        private PlaceItemResult_V4[] placesField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string TripId {
+            get {
+                return this.tripIdField;
+            }
+            set {
+                this.tripIdField = value;
+                this.RaisePropertyChanged("TripId");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string DriverDisplay {
+            get {
+                return this.driverDisplayField;
+            }
+            set {
+                this.driverDisplayField = value;
+                this.RaisePropertyChanged("DriverDisplay");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Comment {
+            get {
+                return this.commentField;
+            }
+            set {
+                this.commentField = value;
+                this.RaisePropertyChanged("Comment");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime ExecutionDate {
+            get {
+                return this.executionDateField;
+            }
+            set {
+                this.executionDateField = value;
+                this.RaisePropertyChanged("ExecutionDate");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayAttribute(Order=4)]
+        public PlaceItemResult_V4[] Places {
+            get {
+                return this.placesField;
+            }
+            set {
+                this.placesField = value;
+                this.RaisePropertyChanged("Places");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
     /// <remarks/>
