@@ -17,12 +17,16 @@ dotnet build Enterprise.sln -nologo -v quiet || { echo "0 passed, 1 failed"; exi
 results=$(mktemp -d)
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
-  mono "$runner" "$dll" -noshadow -xml "$results/$(basename "$dll").xml"
+  xml="$results/$(basename "$dll").xml"
+  timeout 900 mono "$runner" "$dll" -noshadow -xml "$xml"
+  [ -f "$xml" ] || { echo "$dll: no result (it crashed or hung)"; touch "$xml.missing"; }
 done
 for project in tests/*/*.Tests.csproj; do
   grep -q '<TargetFramework>net4' "$project" && continue
   grep -q '<TargetFramework>' "$project" || continue
-  dotnet test "$project" --no-build -nologo --logger "trx;LogFileName=$results/$(basename "$project").trx"
+  trx="$results/$(basename "$project").trx"
+  timeout 900 dotnet test "$project" --no-build -nologo --logger "trx;LogFileName=$trx"
+  [ -f "$trx" ] || { echo "$project: no result (it crashed or hung)"; touch "$trx.missing"; }
 done
 
 python3 - "$results" <<'PY'
@@ -34,6 +38,7 @@ for f in glob.glob(sys.argv[1] + "/*.xml"):
 for f in glob.glob(sys.argv[1] + "/*.trx"):
     c = ET.parse(f).getroot().find(".//{*}Counters")
     passed += int(c.get("passed", 0)); failed += int(c.get("failed", 0)) + int(c.get("error", 0))
+failed += len(glob.glob(sys.argv[1] + "/*.missing"))
 print(f"{passed} passed, {failed} failed")
 sys.exit(1 if failed or not passed else 0)
 PY

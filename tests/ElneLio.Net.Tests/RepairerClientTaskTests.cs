@@ -1,5 +1,3 @@
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using ElneLio.URepaire;
@@ -13,10 +11,7 @@ namespace ElneLio.Net.Tests
         [Fact]
         public async Task RepairerClientSendsACommunicationAndReadsItBackTaskAsync()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = Loopback.FreePort();
             var server = new RepairerServer(port);
             server.Start();
             try

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Xml.Linq;
 using ElriRio.TxTango;
@@ -26,10 +24,7 @@ namespace ElriRio.Tests
             File.WriteAllText(Path.Combine(Data, "scans.csv"), "ScanId;PlaceId;Date;Pages\n7001;ORD-1;2024-03-04T09:30:00;p1.pdf,p2.pdf\n");
             File.WriteAllText(Path.Combine(Data, "p1.pdf"), "%PDF page 1");
             File.WriteAllText(Path.Combine(Data, "p2.pdf"), "%PDF page 2");
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            var port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            var port = Loopback.FreePort();
             Host = TxTangoService.Start(port, Data, TextWriter.Null);
             Uri = "http://127.0.0.1:" + port + "/";
         }

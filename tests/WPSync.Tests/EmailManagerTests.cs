@@ -3,8 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using FireSharp;
 using FireSharp.Config;
@@ -25,8 +23,8 @@ namespace WPSync.Tests
 
         public EmailManagerTests()
         {
-            var databasePort = FreePort();
-            var mailPort = FreePort();
+            var databasePort = Loopback.FreePort();
+            var mailPort = Loopback.FreePort();
             _database = new SyncDatabaseServer(databasePort, "db-secret");
             _mailApi = new MailApiServer(mailPort, "SG.key");
             Environment.SetEnvironmentVariable("SENDGRID_HOST", "http://127.0.0.1:" + mailPort);
@@ -103,15 +101,6 @@ namespace WPSync.Tests
                 await Task.Delay(100);
             }
             Assert.True(condition());
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 }
