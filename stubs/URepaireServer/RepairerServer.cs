@@ -2,7 +2,8 @@
 // Listens on 127.0.0.1 (port from the first argument, else UREPAIRE_PORT, else 8090) and answers each
 // rpc operation of the Repairer contract from its request: send<X> keeps the request under X,
 // ask<X>List (and ask<X> when something was sent under X) answers what was kept, any other
-// operation answers its own request. A gzip-encoded request body is read too; each call is logged.
+// operation answers its own request, under <operation>Return or, for the three the contract names so, under
+// the operation's own name. A gzip-encoded request body is read too; each call is logged.
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;
@@ -18,6 +19,7 @@ namespace URepaireServer
     {
         private static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         private readonly HttpListener listener = new HttpListener();
+        private static readonly string[] ReturnedUnderOwnName = { "askDossierNumberValidation", "askDossierUrl", "askPartsDossier" };
         private readonly Dictionary<string, List<string>> kept = new Dictionary<string, List<string>>();
 
         public RepairerServer(int port)
@@ -61,7 +63,7 @@ namespace URepaireServer
                 var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soapenv", Soap),
                     new XElement(Soap + "Body",
                         new XElement(wrapper.Name + "Response",
-                            new XElement(part.Name.Namespace + (name + "Return"), Answer(name, part.Value)))));
+                            new XElement(part.Name.Namespace + (ReturnedUnderOwnName.Contains(name) ? name : name + "Return"), Answer(name, part.Value)))));
                 var bytes = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
                 context.Response.ContentType = "text/xml; charset=utf-8";
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
