@@ -38,5 +38,18 @@ namespace WPSync.Tests
 
             Assert.Equal(entities, announced);
         }
+
+        [Fact]
+        public void ANodeClearedTwiceIsAnnouncedOnce()
+        {
+            var sync = new ManagementFireBaseSync();
+            var announced = new List<string>();
+            sync.PropertyChanged += (_, e) => announced.Add(e.PropertyName);
+
+            sync.Customer = null;
+            sync.Customer = null;
+
+            Assert.Equal(new[] { "Customer" }, announced);
+        }
     }
 }

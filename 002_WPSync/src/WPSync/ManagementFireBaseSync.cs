@@ -34,7 +34,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!customer.Equals(value))
+                if (!Equals(customer, value))
                 {
                     customer = value;
                     NotifyPropertyChanged();
@@ -55,7 +55,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!service.Equals(value))
+                if (!Equals(service, value))
                 {
                     service = value;
                     NotifyPropertyChanged();
@@ -73,7 +73,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!work.Equals(value))
+                if (!Equals(work, value))
                 {
                     work = value;
                     NotifyPropertyChanged();
@@ -91,7 +91,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!booking.Equals(value))
+                if (!Equals(booking, value))
                 {
                     booking = value;
                     NotifyPropertyChanged();
@@ -109,7 +109,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!vat.Equals(value))
+                if (!Equals(vat, value))
                 {
                     vat = value;
                     NotifyPropertyChanged();
@@ -127,7 +127,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!collabor.Equals(value))
+                if (!Equals(collabor, value))
                 {
                     collabor = value;
                     NotifyPropertyChanged();
@@ -145,7 +145,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!customerContract.Equals(value))
+                if (!Equals(customerContract, value))
                 {
                     customerContract = value;
                     NotifyPropertyChanged();
@@ -163,7 +163,7 @@ namespace WPSync
                     NotifyPropertyChanged();
                     return;
                 }
-                if (!agenda.Equals(value))
+                if (!Equals(agenda, value))
                 {
                     agenda = value;
                     NotifyPropertyChanged();
