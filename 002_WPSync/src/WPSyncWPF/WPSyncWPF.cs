@@ -75,7 +75,7 @@ namespace WPSyncWPF
                     customer = value;
                     NotifyPropertyChanged();
                 }
-                else if (!customer.Equals(value))
+                else if (customer != null && !customer.Equals(value))
                 {
                     customer = value;
                     NotifyPropertyChanged();
@@ -96,7 +96,7 @@ namespace WPSyncWPF
                     service = value;
                     NotifyPropertyChanged();
                 }
-                else if (!service.Equals(value))
+                else if (service != null && !service.Equals(value))
                 {
                     service = value;
                     NotifyPropertyChanged();
@@ -114,7 +114,7 @@ namespace WPSyncWPF
                     work = value;
                     NotifyPropertyChanged();
                 }
-                else if (!work.Equals(value))
+                else if (work != null && !work.Equals(value))
                 {
                     work = value;
                     NotifyPropertyChanged();
@@ -132,7 +132,7 @@ namespace WPSyncWPF
                     booking = value;
                     NotifyPropertyChanged();
                 }
-                else if (!booking.Equals(value))
+                else if (booking != null && !booking.Equals(value))
                 {
                     booking = value;
                     NotifyPropertyChanged();
@@ -150,7 +150,7 @@ namespace WPSyncWPF
                     vat = value;
                     NotifyPropertyChanged();
                 }
-                else if (!vat.Equals(value))
+                else if (vat != null && !vat.Equals(value))
                 {
                     vat = value;
                     NotifyPropertyChanged();
@@ -168,7 +168,7 @@ namespace WPSyncWPF
                     collabor = value;
                     NotifyPropertyChanged();
                 }
-                else if (!collabor.Equals(value))
+                else if (collabor != null && !collabor.Equals(value))
                 {
                     collabor = value;
                     NotifyPropertyChanged();
@@ -186,7 +186,7 @@ namespace WPSyncWPF
                     customerContract = value;
                     NotifyPropertyChanged();
                 }
-                else if (!customerContract.Equals(value))
+                else if (customerContract != null && !customerContract.Equals(value))
                 {
                     customerContract = value;
                     NotifyPropertyChanged();
@@ -204,7 +204,7 @@ namespace WPSyncWPF
                     agenda = value;
                     NotifyPropertyChanged();
                 }
-                else if (!agenda.Equals(value))
+                else if (agenda != null && !agenda.Equals(value))
                 {
                     agenda = value;
                     NotifyPropertyChanged();
