@@ -54,7 +54,8 @@ namespace NExcelUtils
         public static char[] ToCharArray(sbyte[] sByteArray)
         {
             char[] charArray = new char[sByteArray.Length];
-            sByteArray.CopyTo(charArray, 0);
+            for (int index = 0; index < sByteArray.Length; index++)
+                charArray[index] = (char)(byte)sByteArray[index];
             return charArray;
         }
 
