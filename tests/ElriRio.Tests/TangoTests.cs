@@ -50,9 +50,9 @@ namespace ElriRio.Tests
             Assert.Equal("OK", tango.UserLogin("dispatcher", "secret", "1234", "PC-1", server.Uri));
         }
 
-        private string Place(string id)
+        private string Place(string id, bool withProduct = true)
         {
-            return tango.CreatePlace(1, id, "Load", "", "2024-03-04T08:00:00", 0, 0, tango.CreateProduct("P-1", "Pallets", "A-1", "C-1"),
+            return tango.CreatePlace(1, id, "Load", "", "2024-03-04T08:00:00", 0, 0, withProduct ? tango.CreateProduct("P-1", "Pallets", "A-1", "C-1") : "",
                 "BE", "Bruxelles", "1000", "Grand-Place", "1", "", "");
         }
 
@@ -88,6 +88,13 @@ namespace ElriRio.Tests
 
             Assert.Equal("OK", tango.CancelPlanning("TRIP-1", "", "TRUCK-2"));
             Assert.DoesNotContain("<TripId>", tango.GetPlanning("TRIP-1"));
+        }
+
+        [Fact]
+        public void PlacesWithoutProductsArePlannedOnBothKindsOfVehicle()
+        {
+            Assert.Equal("OK", tango.InsertPlanning("ORD-2", Place("ORD-2_C_20240304", false), Place("ORD-2_D_20240304", false), "VAN-1", "Pallets", "", ""));
+            Assert.Equal("OK", tango.InsertPlanning("TRIP-2", Place("TRIP-2_C", false), Place("TRIP-2_D", false), "TRUCK-2", "Pallets", "Fragile", ""));
         }
 
         [Fact]

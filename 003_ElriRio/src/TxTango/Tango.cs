@@ -496,13 +496,13 @@ namespace ElriRio.TxTango
 
                     if (string.IsNullOrWhiteSpace(cDisplay))
                     {
-                        pfrom.Products[0].Comment = " ";
-                        pto.Products[0].Comment = " ";
+                        if (pfrom.Products != null) pfrom.Products[0].Comment = " ";
+                        if (pto.Products != null) pto.Products[0].Comment = " ";
                     }
                     else
                     {
-                        pfrom.Products[0].Comment = cDisplay;
-                        pto.Products[0].Comment = cDisplay;
+                        if (pfrom.Products != null) pfrom.Products[0].Comment = cDisplay;
+                        if (pto.Products != null) pto.Products[0].Comment = cDisplay;
                     }
 
                     request.Places = new PlaceInsert[2];
@@ -527,13 +527,13 @@ namespace ElriRio.TxTango
                     {
                         if (string.IsNullOrWhiteSpace(cComment))
                         {
-                            pfrom.Products[0].Comment = " ";
-                            pto.Products[0].Comment = " ";
+                            if (pfrom.Products != null) pfrom.Products[0].Comment = " ";
+                            if (pto.Products != null) pto.Products[0].Comment = " ";
                         }
                         else
                         {
-                            pfrom.Products[0].Comment = cComment;
-                            pto.Products[0].Comment = cComment;
+                            if (pfrom.Products != null) pfrom.Products[0].Comment = cComment;
+                            if (pto.Products != null) pto.Products[0].Comment = cComment;
                         }
 
                     }
