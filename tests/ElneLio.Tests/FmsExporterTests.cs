@@ -14,9 +14,9 @@ namespace ElneLio.Tests
         private static readonly string Data =
             FmsTables.Write(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar);
 
-        private static XElement[] Export(FmsExporter exporter, DateTime from, DateTime to)
+        private static XElement[] Export(FmsExporter exporter, DateTime from, DateTime to, int billCompany = 0)
         {
-            Assert.True(exporter.ExportData(1, 1234, 0, Data, from, to), exporter.GetLastError());
+            Assert.True(exporter.ExportData(1, 1234, billCompany, Data, from, to), exporter.GetLastError());
             return XDocument.Parse(exporter.GetXmlData(false)).Descendants(Ns + "DriverRegistration").ToArray();
         }
 
@@ -62,6 +62,14 @@ namespace ElneLio.Tests
 
             Assert.Equal("4JKL123", Value(regs.Single(), "VehicleRegistration/LicensePlate"));
             Assert.Null(regs[0].Element(Ns + "Client"));
+        }
+
+        [Fact]
+        public void ABillingCompanyExportsOnlyItsOwnRentals()
+        {
+            var regs = Export(new FmsExporter(), new DateTime(2026, 1, 1), new DateTime(2026, 4, 1), 1);
+
+            Assert.Equal("5MNO456", Value(regs.Single(), "VehicleRegistration/LicensePlate"));
         }
 
         [Fact]

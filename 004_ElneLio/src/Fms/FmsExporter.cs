@@ -230,9 +230,9 @@ namespace ElneLio.Fms
                             dbfServer.Skip(1);
                             continue;
                         }
-                        // This test keeps a row only when billCompany is zero or negative and
-                        // NUMSOC equals it.
-                        if (billCompany > 0 || dbfServer.FieldGetInt("NUMSOC") != billCompany)
+                        // When billCompany is positive, only rows whose NUMSOC equals it are
+                        // kept.
+                        if (billCompany > 0 && dbfServer.FieldGetInt("NUMSOC") != billCompany)
                         {
                             dbfServer.Skip(1);
                             continue;
