@@ -18,7 +18,7 @@ namespace ElriRio.TxTango
     public class Tango
     {
         private ServiceSoapClient clientTx;
-        private Login log;
+        private Login login;
         private int totalPages = 0;
 
         public Tango()
@@ -74,9 +74,9 @@ namespace ElriRio.TxTango
             place.Activity.ID = activity;
             
             place.Position = new Position();
-            double?[] resul = GetAdressPosition(cpays, cloc, ccp, cadresse, number);
-            place.Position.Latitude = resul[1];
-            place.Position.Longitude = resul[0];
+            double?[] position = GetAdressPosition(cpays, cloc, ccp, cadresse, number);
+            place.Position.Latitude = position[1];
+            place.Position.Longitude = position[0];
 
             if (!String.IsNullOrEmpty(valueKey91))
             {
@@ -181,14 +181,12 @@ namespace ElriRio.TxTango
                 request.ID = nID;
                 if (!string.IsNullOrEmpty(nIDParent))
                     request.ParentID = nIDParent;
-                var result = clientTx.Cancel_Planning(log, request);
+                var result = clientTx.Cancel_Planning(login, request);
                 response = result.Errors.Length == 0 ? "" : "Error: (" + result.Errors[0].ErrorCode + " " + result.Errors[0].Field + ") " + result.Errors[0].ErrorCodeExplanation;
             }
             catch (Exception ex)
             {
-                Exception error = new Exception();
-                error = ex;
-                MessageBox.Show(error.Message);
+                MessageBox.Show(ex.Message);
                 response = "Error: (" + ex.Message + ")";
             }
 
@@ -203,14 +201,12 @@ namespace ElriRio.TxTango
                 PlanningItemSelection request = new PlanningItemSelection();
                 request.PlanningSelectionType = enumPlanningItemSelectionType.TRIP;
                 request.ID = nID;
-                var result = clientTx.Cancel_Planning(log, request);
+                var result = clientTx.Cancel_Planning(login, request);
                 response = result.Errors.Length == 0 ? "" : "Error: (" + result.Errors[0].ErrorCode + " " + result.Errors[0].Field + ") " + result.Errors[0].ErrorCodeExplanation;
             }
             catch (Exception ex)
             {
-                Exception error = new Exception();
-                error = ex;
-                MessageBox.Show(error.Message);
+                MessageBox.Show(ex.Message);
                 response = "Error: (" + ex.Message + ")";
             }
 
@@ -226,7 +222,7 @@ namespace ElriRio.TxTango
 
             try
             {
-                GetActivityList getActivity = this.clientTx.Get_ActivityList(log, activity);
+                GetActivityList getActivity = this.clientTx.Get_ActivityList(login, activity);
 
                 XmlSerializer xmlSerializer = new XmlSerializer(getActivity.GetType());
                 using (StringWriter textWriter = new StringWriter())
@@ -250,17 +246,17 @@ namespace ElriRio.TxTango
             double?[] result = new double?[2];
             try
             {
-                StreetInfo adress = new StreetInfo();
-                adress.CountryCode = cpays;
-                adress.City = cloc;
-                adress.PostalCode = ccp;
-                adress.Street = cadresse;
-                adress.Number = cno;
-                Get_PositionFromStreetInfoResult respositionadress = this.clientTx.Get_PositionFromStreetInfo(log, adress);
-                if ((respositionadress.Errors.Length == 0) && (respositionadress.Warnings.Length == 0))
+                StreetInfo address = new StreetInfo();
+                address.CountryCode = cpays;
+                address.City = cloc;
+                address.PostalCode = ccp;
+                address.Street = cadresse;
+                address.Number = cno;
+                Get_PositionFromStreetInfoResult positionResult = this.clientTx.Get_PositionFromStreetInfo(login, address);
+                if ((positionResult.Errors.Length == 0) && (positionResult.Warnings.Length == 0))
                 {
-                    result[0] = respositionadress.Position.Longitude;
-                    result[1] = respositionadress.Position.Latitude;
+                    result[0] = positionResult.Position.Longitude;
+                    result[1] = positionResult.Position.Latitude;
                 }
                 else
                 {
@@ -280,22 +276,22 @@ namespace ElriRio.TxTango
 
             try
             {
-                PlanningSelection_V3 requeste = new PlanningSelection_V3();
-                requeste.Historical = new PlanningHistoricalSelection_V2();
-                requeste.Historical.SelectionType = enumPlanningSelectionHistoricalType.PLANNING;
-                requeste.Historical.DateTimeSelectionType = enumPlanningSelectionDateTime.EXECUTION;
-                requeste.Historical.DateTimeRange = new DateTimeRangeSelection();
-                requeste.Historical.DateTimeRange.StartDate = String.IsNullOrEmpty(dt1) ? DateTime.Now : DateTime.Parse(dt1);
-                requeste.Historical.DateTimeRange.EndDate = String.IsNullOrEmpty(dt2) ? DateTime.Now : DateTime.Parse(dt2);
+                PlanningSelection_V3 request = new PlanningSelection_V3();
+                request.Historical = new PlanningHistoricalSelection_V2();
+                request.Historical.SelectionType = enumPlanningSelectionHistoricalType.PLANNING;
+                request.Historical.DateTimeSelectionType = enumPlanningSelectionDateTime.EXECUTION;
+                request.Historical.DateTimeRange = new DateTimeRangeSelection();
+                request.Historical.DateTimeRange.StartDate = String.IsNullOrEmpty(dt1) ? DateTime.Now : DateTime.Parse(dt1);
+                request.Historical.DateTimeRange.EndDate = String.IsNullOrEmpty(dt2) ? DateTime.Now : DateTime.Parse(dt2);
 
-                requeste.Options = new GetPlanningOptionsSelection();
-                requeste.Options.IncludeTachoActivities = true;
-                requeste.Options.IncludeQuestionPathInfo = true;
-                requeste.Options.IncludeTripRegistrations = true;
-                requeste.Options.IncludePlaceScanIDs = false;
-                requeste.Options.IncludeModificationsOnly = false;
+                request.Options = new GetPlanningOptionsSelection();
+                request.Options.IncludeTachoActivities = true;
+                request.Options.IncludeQuestionPathInfo = true;
+                request.Options.IncludeTripRegistrations = true;
+                request.Options.IncludePlaceScanIDs = false;
+                request.Options.IncludeModificationsOnly = false;
 
-                var getplanning = clientTx.Get_Planning_V5(log, requeste);
+                var getplanning = clientTx.Get_Planning_V5(login, request);
                 XmlSerializer xmlSerializerplanning = new XmlSerializer(getplanning.GetType());
                 using (StringWriter textWriterplanning = new StringWriter())
                 {
@@ -332,7 +328,7 @@ namespace ElriRio.TxTango
             request.Options.IncludeTachoActivities = true;
             try
             {
-                getplanning = clientTx.Get_Planning_V5(log, request);
+                getplanning = clientTx.Get_Planning_V5(login, request);
                 if (!getplanning.ItemSelection.Trips.Any())
                 {
                     request.Item.ID = nID ;
@@ -346,7 +342,7 @@ namespace ElriRio.TxTango
                     request.Options.IncludeTachoActivities = true;
                     try
                     {
-                        getplanning = clientTx.Get_Planning_V5(log, request);
+                        getplanning = clientTx.Get_Planning_V5(login, request);
                     }
                     catch (Exception ex)
                     {
@@ -389,12 +385,12 @@ namespace ElriRio.TxTango
             PlanningModificationsSelection_V2 request = new PlanningModificationsSelection_V2();
             try
             {
-                getplanningmodifications = clientTx.Get_Planning_Modifications_V5(log, request);
+                getplanningmodifications = clientTx.Get_Planning_Modifications_V5(login, request);
                 XmlSerializer xmlSerializerplanningmodifications = new XmlSerializer(getplanningmodifications.GetType());
-                using (StringWriter textWriterplanningmoditifications = new StringWriter())
+                using (StringWriter textWriterplanningmodifications = new StringWriter())
                 {
-                    xmlSerializerplanningmodifications.Serialize(textWriterplanningmoditifications, getplanningmodifications);
-                    xmlFromSerializedPlannings = textWriterplanningmoditifications.ToString();
+                    xmlSerializerplanningmodifications.Serialize(textWriterplanningmodifications, getplanningmodifications);
+                    xmlFromSerializedPlannings = textWriterplanningmodifications.ToString();
                 }
             }
             catch (Exception ex)
@@ -409,7 +405,6 @@ namespace ElriRio.TxTango
 
         public bool GetTripLevel(string deviceId)
         {
-            bool bvehicle;
             try
             {
                 GetVehicleResult getvehicle = new GetVehicleResult();
@@ -419,15 +414,11 @@ namespace ElriRio.TxTango
                 request.Identifiers[0] = new IdentifierVehicle();
                 request.Identifiers[0].IdentifierVehicleType = enumIdentifierVehicleType.TRANSICS_ID;
                 request.Identifiers[0].Id = deviceId;
-                getvehicle = clientTx.Get_Vehicles(log, request);
-                if (getvehicle != null)
-                    bvehicle = true;
-                else
-                    bvehicle = false;
-                if ((!bvehicle) || (getvehicle.Vehicles.Length == 0))
+                getvehicle = clientTx.Get_Vehicles(login, request);
+                if ((getvehicle == null) || (getvehicle.Vehicles.Length == 0))
                     return false;
                 else
-                 return getvehicle.Vehicles[0].ObcInfo.Planningfeatures.Enable_Trips ? true : false;
+                 return getvehicle.Vehicles[0].ObcInfo.Planningfeatures.Enable_Trips;
             }
             catch (Exception ex)
             {
@@ -445,7 +436,7 @@ namespace ElriRio.TxTango
             VehicleSelection request = new VehicleSelection();
             try
             {
-                getvehicle = clientTx.Get_Vehicles(log, request);
+                getvehicle = clientTx.Get_Vehicles(login, request);
                 XmlSerializer xmlSerializervehicles = new XmlSerializer(getvehicle.GetType());
                 using (StringWriter textWriterplanningvehicle = new StringWriter())
                 {
@@ -551,9 +542,9 @@ namespace ElriRio.TxTango
                 {
                     ExecutionResult result;
                     if (IsNewPlannning(nID, deviceId) == false)
-                        result = clientTx.Update_Planning(log, request);
+                        result = clientTx.Update_Planning(login, request);
                     else
-                        result = clientTx.Insert_Planning(log, request);
+                        result = clientTx.Insert_Planning(login, request);
 
                     if (result.Errors.Length == 0)
                         retu = result.Warnings.Length == 0 ? "OK" : "Warning: (" + result.Warnings[0].WarningCode + " " + result.Warnings[0].Value + " " + result.Warnings[0].Field + ") " + result.Warnings[0].WarningCodeExplenation;
@@ -582,7 +573,7 @@ namespace ElriRio.TxTango
                 request.Item = new PlanningItemSelection_V2();
                 request.Item.ID = nID + "_C";
                 request.Item.PlanningSelectionType = enumPlanningItemSelectionType.PLACE;
-                GetPlanningInterfaceResult_v5 resultquery = clientTx.Get_Planning_V5(log, request);
+                GetPlanningInterfaceResult_v5 resultquery = clientTx.Get_Planning_V5(login, request);
                 if (resultquery.Errors.Any())
                     return true;
                 else
@@ -594,7 +585,7 @@ namespace ElriRio.TxTango
                 request.Item = new PlanningItemSelection_V2();
                 request.Item.ID = nID;
                 request.Item.PlanningSelectionType = enumPlanningItemSelectionType.TRIP;
-                GetPlanningInterfaceResult_v5 resultquery = clientTx.Get_Planning_V5(log, request);
+                GetPlanningInterfaceResult_v5 resultquery = clientTx.Get_Planning_V5(login, request);
 
                 if (resultquery.Errors.Any())
                     return true;
@@ -616,7 +607,7 @@ namespace ElriRio.TxTango
                 ReadConfirmation = true,
                 Message = cmessage
             };
-            SendTextMessageResult messageresult = clientTx.Send_TextMessage(log, textmessage);
+            SendTextMessageResult messageresult = clientTx.Send_TextMessage(login, textmessage);
             return ValidateResponse(messageresult);
         }
 
@@ -630,30 +621,27 @@ namespace ElriRio.TxTango
                 CloseTimeout = TimeSpan.MaxValue
             };
 
-            basicHttpBinding.MaxReceivedMessageSize = 2147483647;
-            basicHttpBinding.MaxBufferPoolSize = 2147483647;
+            basicHttpBinding.MaxReceivedMessageSize = int.MaxValue;
+            basicHttpBinding.MaxBufferPoolSize = int.MaxValue;
             basicHttpBinding.MaxBufferSize = Int32.MaxValue;
             basicHttpBinding.ReaderQuotas = new XmlDictionaryReaderQuotas()
             {
                 MaxStringContentLength = Int32.MaxValue
             };
 
-            string instreamingkey;
-            BasicHttpBinding httpBinding = basicHttpBinding;
-
             if (uri.ToLower().Contains("https"))
-                httpBinding.Security = new BasicHttpSecurity() { Mode = BasicHttpSecurityMode.Transport };
+                basicHttpBinding.Security = new BasicHttpSecurity() { Mode = BasicHttpSecurityMode.Transport };
 
             try
             {
-                clientTx = new ServiceSoapClient(httpBinding, new EndpointAddress(uri));
+                clientTx = new ServiceSoapClient(basicHttpBinding, new EndpointAddress(uri));
                 foreach (var op in this.clientTx.Endpoint.Contract.Operations)
                 {
                     if (op.Behaviors.Any(b => b is System.ServiceModel.Description.DataContractSerializerOperationBehavior))
                         op.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>().MaxItemsInObjectGraph = int.MaxValue;
                 }
 
-                log = new Login()
+                login = new Login()
                 {
                     DateTime = DateTime.Now,
                     Dispatcher = cdispatch,
@@ -667,13 +655,9 @@ namespace ElriRio.TxTango
             }
             catch (Exception ex)
             {
-                instreamingkey = "NOK" + ex.Message;
-                return instreamingkey;
+                return "NOK" + ex.Message;
             }
-            {
-                instreamingkey = "OK";
-                return instreamingkey;
-            }
+            return "OK";
         }
 
         private string ValidateResponse(ExecutionResult result)
@@ -790,7 +774,7 @@ namespace ElriRio.TxTango
                     request.ConvertToPdf = true;
 
                     // Download the File
-                    GetScannedDocument_V3 scannedDocumentResult = this.clientTx.Get_Scanned_Document_V3(log, request);
+                    GetScannedDocument_V3 scannedDocumentResult = this.clientTx.Get_Scanned_Document_V3(login, request);
 
                     // Check if the Document has Been Downloaded
                     if (scannedDocumentResult.Documents == null || scannedDocumentResult.Documents.Length == 0)
@@ -817,7 +801,7 @@ namespace ElriRio.TxTango
             try
             {
                 File.WriteAllBytes(fileNameWithPath, Convert.FromBase64String(scannedDocument.Document1));
-                return fileNameWithPath.ToString();
+                return fileNameWithPath;
             }
             catch (Exception ex)
             {
@@ -874,7 +858,7 @@ namespace ElriRio.TxTango
         private DocumentsResult_V3[] GetScannedDocumentsFromIWS(ScannedDocumentsSelection_V2 scannedDocumentsSelection)
         {
             // Send the Request to the IWS
-            GetScannedDocuments_V3 scannedDocuments = this.clientTx.Get_Scanned_Documents_V3(log, scannedDocumentsSelection);
+            GetScannedDocuments_V3 scannedDocuments = this.clientTx.Get_Scanned_Documents_V3(login, scannedDocumentsSelection);
 
             // Check If the its a valid result
             if (this.IsValidResult(scannedDocuments))
