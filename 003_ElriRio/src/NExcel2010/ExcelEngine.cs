@@ -81,8 +81,7 @@ namespace ElriRio.NExcel2010
 
         public void AddSheet(string sheetName)
         {
-            ExcelWorksheet SheetAdded = this.package.Workbook.Worksheets.Add(sheetName);
-            this.sheet = SheetAdded;
+            this.sheet = this.package.Workbook.Worksheets.Add(sheetName);
         }
 
         public void AddSubChart(int ChartType, bool lSecondaryAxis)
@@ -186,7 +185,7 @@ namespace ElriRio.NExcel2010
 
             // A new workbook starts with one sheet named "Sheet 1", and that sheet becomes
             // current.
-            var a1 = package.Workbook.Worksheets.Add("Sheet 1");
+            package.Workbook.Worksheets.Add("Sheet 1");
             this.sheet = this.workBook.Worksheets.First();
 
             return (1);
@@ -373,26 +372,26 @@ namespace ElriRio.NExcel2010
             int iCount = 0;
             // Edits the chart XML directly, once for each c:barChart group in the current chart.
             System.Xml.XmlDocument xmldoc = this.currentChart.ChartXml;
-            string sNamespaceManager = xmldoc.DocumentElement.NamespaceURI;
+            string chartNamespace = xmldoc.DocumentElement.NamespaceURI;
             System.Xml.XmlNamespaceManager nsmgr = new System.Xml.XmlNamespaceManager(xmldoc.NameTable);
-            nsmgr.AddNamespace("c", sNamespaceManager);
-            // Récupère les données de chaque série
-            System.Xml.XmlNodeList barSeries =
+            nsmgr.AddNamespace("c", chartNamespace);
+            // Each c:barChart group of the chart
+            System.Xml.XmlNodeList barCharts =
                 xmldoc.SelectNodes("c:chartSpace/c:chart/c:plotArea/c:barChart", nsmgr);
 
-            if (barSeries != null && barSeries.Count > 0)
+            if (barCharts != null && barCharts.Count > 0)
             {
-                foreach (System.Xml.XmlNode series in barSeries)
+                foreach (System.Xml.XmlNode barChart in barCharts)
                 {
                     // Exists ?
-                    if (series.SelectSingleNode("c:gapWidth", nsmgr) == null)
+                    if (barChart.SelectSingleNode("c:gapWidth", nsmgr) == null)
                     {
-                        series.AppendChild
-                            (xmldoc.CreateElement("c:gapWidth", sNamespaceManager));
+                        barChart.AppendChild
+                            (xmldoc.CreateElement("c:gapWidth", chartNamespace));
                     }
 
                     System.Xml.XmlNode gapWidthNode =
-                            series.SelectSingleNode("c:gapWidth", nsmgr);
+                            barChart.SelectSingleNode("c:gapWidth", nsmgr);
 
                     if (gapWidthNode != null)
                     {
@@ -428,52 +427,52 @@ namespace ElriRio.NExcel2010
         {
             int iCount = 0;   
             System.Xml.XmlDocument xmldoc = this.currentChart.ChartXml;
-            string sNamespaceManager = xmldoc.DocumentElement.NamespaceURI;
+            string chartNamespace = xmldoc.DocumentElement.NamespaceURI;
             System.Xml.XmlNamespaceManager nsmgr = new System.Xml.XmlNamespaceManager(xmldoc.NameTable);
-            nsmgr.AddNamespace("c", sNamespaceManager);
-            // Récupère les données de chaque série
-            System.Xml.XmlNodeList barSeries =
+            nsmgr.AddNamespace("c", chartNamespace);
+            // Each c:barChart group of the chart
+            System.Xml.XmlNodeList barCharts =
                 xmldoc.SelectNodes("c:chartSpace/c:chart/c:plotArea/c:barChart", nsmgr);
 
-            if (barSeries != null && barSeries.Count > 0)
+            if (barCharts != null && barCharts.Count > 0)
             {
-                foreach (System.Xml.XmlNode series in barSeries)
+                foreach (System.Xml.XmlNode barChart in barCharts)
                 {
                     // Exists ?
-                    if (series.SelectSingleNode("c:overlap", nsmgr) == null)
+                    if (barChart.SelectSingleNode("c:overlap", nsmgr) == null)
                     {
-                        System.Xml.XmlNode previousNode = series.SelectSingleNode
+                        System.Xml.XmlNode axIdNode = barChart.SelectSingleNode
                             ("c:axId ", nsmgr);
 
                         // The element goes before c:axId. When no c:axId is found, InsertBefore
                         // with null appends it at the end.
-                        series.InsertBefore(xmldoc.CreateElement("c:overlap", sNamespaceManager), previousNode);
+                        barChart.InsertBefore(xmldoc.CreateElement("c:overlap", chartNamespace), axIdNode);
                     }
 
-                    System.Xml.XmlNode gapWidthNode =
-                            series.SelectSingleNode("c:overlap", nsmgr);
+                    System.Xml.XmlNode overlapNode =
+                            barChart.SelectSingleNode("c:overlap", nsmgr);
 
-                    if (gapWidthNode != null)
+                    if (overlapNode != null)
                     {
                         // Remove previous data
-                        gapWidthNode.RemoveAll();
+                        overlapNode.RemoveAll();
                         // Same order rule as SetGap: the first bar group gets mainOverlap and the
                         // rest get secondaryOverlap.
                         if (iCount == 0)
                         {
                             // Create Attribute val
-                            System.Xml.XmlAttribute gapwidth =
+                            System.Xml.XmlAttribute overlap =
                                 xmldoc.CreateAttribute("val");
-                            gapwidth.Value = mainOverlap.ToString();
-                            gapWidthNode.Attributes.Append(gapwidth);
+                            overlap.Value = mainOverlap.ToString();
+                            overlapNode.Attributes.Append(overlap);
                         }
                         else
                         {
                             // Create Attribute val
-                            System.Xml.XmlAttribute gapwidth =
+                            System.Xml.XmlAttribute overlap =
                                 xmldoc.CreateAttribute("val");
-                            gapwidth.Value = secondaryOverlap.ToString();
-                            gapWidthNode.Attributes.Append(gapwidth);
+                            overlap.Value = secondaryOverlap.ToString();
+                            overlapNode.Attributes.Append(overlap);
                         }
                     }
                     iCount++;
@@ -493,7 +492,7 @@ namespace ElriRio.NExcel2010
         public void setTable(string TableName, int startRow, int startColumn, int endRow, int endColumn)
         {
             ExcelRange rg = this.sheet.Cells[startRow, startColumn, endRow, endColumn];
-            ExcelTable tab = this.sheet.Tables.Add((ExcelAddressBase)rg, TableName);
+            ExcelTable tab = this.sheet.Tables.Add(rg, TableName);
             // Excel requires table names to be unique within the workbook.
             tab.TableStyle = TableStyles.Light2;
         }
