@@ -100,20 +100,19 @@ namespace NExcel2010Launcher
             AppDomainSetup setup = new AppDomainSetup();
             // The new domain probes the same folder as this one, so the engine assembly resolves
             // there.
-            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
             // Starts from this domain's evidence and adds the executing assembly's folder and the
             // MyComputer zone (AddAssembly and AddHost, which Mono has, where it lacks the generic
             // AddAssemblyEvidence and AddHostEvidence).
-            Evidence adevidence = new Evidence(AppDomain.CurrentDomain.Evidence);
-            adevidence.AddAssembly(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
-            adevidence.AddHost(new Zone(SecurityZone.MyComputer));
-            ad = AppDomain.CreateDomain("Processor AppDomain", adevidence, setup);
+            Evidence evidence = new Evidence(AppDomain.CurrentDomain.Evidence);
+            evidence.AddAssembly(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
+            evidence.AddHost(new Zone(SecurityZone.MyComputer));
+            ad = AppDomain.CreateDomain("Processor AppDomain", evidence, setup);
             // The engine is created inside the new domain, and ex is what crosses back into this
             // one.
             ex = (ElriRio.NExcel2010.ExcelEngine)ad.CreateInstanceAndUnwrap(typeof(ElriRio.NExcel2010.ExcelEngine).Assembly.FullName, typeof(ElriRio.NExcel2010.ExcelEngine).FullName);
             // The engine's return code is passed back unchanged.
-            int error = ex.CreateWorkbook(fileName);
-            return error;
+            return ex.CreateWorkbook(fileName);
         }
 
         public string FullAddress(int icol, int irow)
@@ -239,12 +238,12 @@ namespace NExcel2010Launcher
         public int Workbook(string fileName)
         {
             AppDomainSetup setup = new AppDomainSetup();
-            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.ToString();
+            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
 
-            Evidence adevidence = new Evidence(AppDomain.CurrentDomain.Evidence);
-            adevidence.AddAssembly(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
-            adevidence.AddHost(new Zone(SecurityZone.MyComputer));
-            ad = AppDomain.CreateDomain("Processor AppDomain", adevidence, setup);
+            Evidence evidence = new Evidence(AppDomain.CurrentDomain.Evidence);
+            evidence.AddAssembly(new ApplicationDirectory(Assembly.GetExecutingAssembly().Location));
+            evidence.AddHost(new Zone(SecurityZone.MyComputer));
+            ad = AppDomain.CreateDomain("Processor AppDomain", evidence, setup);
             ex = (ElriRio.NExcel2010.ExcelEngine)ad.CreateInstanceAndUnwrap(typeof(ElriRio.NExcel2010.ExcelEngine).Assembly.FullName, typeof(ElriRio.NExcel2010.ExcelEngine).FullName);
             return ex.Workbook(fileName);
         }
