@@ -83,13 +83,10 @@ namespace ElriRio
                 if (lLineBreak) base64EncodedBytes = System.Text.Encoding.UTF8.GetBytes(System.Convert.ToBase64String(File.ReadAllBytes(Path), Base64FormattingOptions.InsertLineBreaks));
                 else  base64EncodedBytes = System.Text.Encoding.UTF8.GetBytes(System.Convert.ToBase64String(File.ReadAllBytes(Path)));
 
-                long lSize = 0;
-
                 // CreateNew fails when PathOut already exists, so an existing file is never
                 // overwritten. The call returns false and the message goes to LastError.
                 FileStream fs = new FileStream(PathOut, FileMode.CreateNew, FileAccess.Write, FileShare.None);
                 fs.Write(base64EncodedBytes, 0, base64EncodedBytes.Length);
-                lSize = fs.Length;
                 fs.Close();
 
                 return true;
@@ -107,11 +104,8 @@ namespace ElriRio
             try
             {
                 Byte[] base64EncodedBytes = System.Convert.FromBase64String(File.ReadAllText(Path));
-                long lSize = 0;
-
                 FileStream fs = new FileStream(PathOut, FileMode.CreateNew, FileAccess.Write, FileShare.None);
                 fs.Write(base64EncodedBytes, 0, base64EncodedBytes.Length);
-                lSize = fs.Length;
                 fs.Close();
 
                 return true;
@@ -140,8 +134,8 @@ namespace ElriRio
                 return value;
             }
 
-            string lineSeparator = ((char)0x2028).ToString();
-            string paragraphSeparator = ((char)0x2029).ToString();
+            string lineSeparator = "\u2028";
+            string paragraphSeparator = "\u2029";
 
             return value.Replace("\r\n", string.Empty).Replace("\n", string.Empty).Replace("\r", string.Empty).Replace(lineSeparator, string.Empty).Replace(paragraphSeparator, string.Empty);
         }

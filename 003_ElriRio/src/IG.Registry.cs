@@ -13,14 +13,14 @@ namespace ElriRio
         }
         public string GetKeyValueAsString(string keyPath, string Key)
         {
-            string Value = string.Empty;
+            string value = string.Empty;
             // Reads HKLM through the 64-bit view, so a 32-bit host is not redirected to the 32-bit
             // branch.
-            RegistryKey cset = Microsoft.Win32.RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-            cset = cset.OpenSubKey(keyPath);
+            RegistryKey key = Microsoft.Win32.RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
+            key = key.OpenSubKey(keyPath);
             // A missing key path or a missing value both give an empty string.
-            if (cset != null) { Value = Convert.ToString(cset.GetValue(Key)); }
-            return Value;
+            if (key != null) { value = Convert.ToString(key.GetValue(Key)); }
+            return value;
         }
 
         public string LastError()
