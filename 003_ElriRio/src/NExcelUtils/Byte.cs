@@ -42,11 +42,11 @@ namespace NExcelUtils
         /// <summary>
         /// Each element must be a boxed byte. Unboxing any other type throws InvalidCastException.
         /// </summary>
-        public static byte[] ToByteArray(object[] tempObjectArray)
+        public static byte[] ToByteArray(object[] objectArray)
         {
-            byte[] byteArray = new byte[tempObjectArray.Length];
-            for (int index = 0; index < tempObjectArray.Length; index++)
-                byteArray[index] = (byte)tempObjectArray[index];
+            byte[] byteArray = new byte[objectArray.Length];
+            for (int index = 0; index < objectArray.Length; index++)
+                byteArray[index] = (byte)objectArray[index];
 
             return byteArray;
         }

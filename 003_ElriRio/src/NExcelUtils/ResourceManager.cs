@@ -47,17 +47,17 @@ namespace NExcelUtils
                 {
                     // Only the first two letters count, so fr-CA also maps to "_fr". Every
                     // language other than de, es and fr uses the base set.
-                    string foo = lang.Substring(0, 2).ToLower();
-                    if (foo == "de")
+                    string languageCode = lang.Substring(0, 2).ToLower();
+                    if (languageCode == "de")
                     {
                         return "_de";
                     }
                     else 
-                        if (foo == "es")
+                        if (languageCode == "es")
                         {
                             return "_es";
                         }
-                        else if (foo == "fr")
+                        else if (languageCode == "fr")
                         {
                             return "_fr";
                         }
