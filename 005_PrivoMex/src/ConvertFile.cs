@@ -19,7 +19,7 @@ namespace PrivoMex
             System.IO.FileStream file = new System.IO.FileStream(filename, FileMode.Create, FileAccess.Write);
             // Only bytes.Length bytes are written, so a shorter existing file is replaced whole
             // because FileMode.Create truncates it first.
-            file.Write(bytes, 0, (int) bytes.Length);
+            file.Write(bytes, 0, bytes.Length);
             file.Close();
         }
 
