@@ -86,25 +86,25 @@ namespace ElneLio.Fms
                 LastError = FilePath + "CLIENT.DBF not found.";
                 return false;
             }
-            NetDbfServer dbfServerCar = new NetDbfServer(FilePath + "CLIENT.DBF", true, true, "DBFCDX");
-            if (!dbfServerCar.Used)
+            NetDbfServer dbfServerClient = new NetDbfServer(FilePath + "CLIENT.DBF", true, true, "DBFCDX");
+            if (!dbfServerClient.Used)
             {
                 LastError = "Unable to open " + FilePath + "CLIENT.DBF";
                 return false;
             }
-            if (!dbfServerCar.Gotop())
+            if (!dbfServerClient.Gotop())
             {
                 LastError = "Unable to go to first record of " + FilePath + "CLIENT.DBF";
                 return false;
             }
 
-            while (!dbfServerCar.EOF())
+            while (!dbfServerClient.EOF())
             {
-                if (!dbfServerCar.Deleted())
+                if (!dbfServerClient.Deleted())
                 {
                     // Unknown or blank language codes fall back to French.
                     string lang;
-                    switch (dbfServerCar.FieldGetString("LANGUE").Trim())
+                    switch (dbfServerClient.FieldGetString("LANGUE").Trim())
                     {
                         case "F":
                             lang = "fr";
@@ -125,8 +125,8 @@ namespace ElneLio.Fms
 
                     // Codes not listed below pass through unchanged and are later checked by
                     // IsIsoValid.
-                    string country = dbfServerCar.FieldGetString("CPAYS").Trim();
-                    switch (dbfServerCar.FieldGetString("CPAYS").Trim())
+                    string country = dbfServerClient.FieldGetString("CPAYS").Trim();
+                    switch (dbfServerClient.FieldGetString("CPAYS").Trim())
                     {
                         case "F":
                             country = "FR";
@@ -149,27 +149,27 @@ namespace ElneLio.Fms
                     // accents, spaces and hyphens are dropped from names.
                     customers.Add(new TelleRioCustomer
                     {
-                        Reference = dbfServerCar.FieldGetString("NUMCLIENT").Trim(),
-                        VatNumber = dbfServerCar.FieldGetString("N_TVA").Trim(),
+                        Reference = dbfServerClient.FieldGetString("NUMCLIENT").Trim(),
+                        VatNumber = dbfServerClient.FieldGetString("N_TVA").Trim(),
                         BranchId = "",
-                        Name = dbfServerCar.FieldGetString("NOM").Trim(),
-                        FirstName = Regex.Replace(dbfServerCar.FieldGetString("FIRSTNAME").Trim(), "[^A-Z]+", String.Empty),
-                        LastName = Regex.Replace(dbfServerCar.FieldGetString("LASTNAME").Trim(), "[^A-Z]+", String.Empty),
-                        Email = dbfServerCar.FieldGetString("EMAIL").Trim(),
+                        Name = dbfServerClient.FieldGetString("NOM").Trim(),
+                        FirstName = Regex.Replace(dbfServerClient.FieldGetString("FIRSTNAME").Trim(), "[^A-Z]+", String.Empty),
+                        LastName = Regex.Replace(dbfServerClient.FieldGetString("LASTNAME").Trim(), "[^A-Z]+", String.Empty),
+                        Email = dbfServerClient.FieldGetString("EMAIL").Trim(),
                         Language = lang,
-                        Street = dbfServerCar.FieldGetString("ADRESSE").Trim(),
-                        HouseNumber= dbfServerCar.FieldGetString("HOUSENR").Trim(),
-                        BoxNumber = dbfServerCar.FieldGetString("BOX").Trim(),
-                        PostalCode = dbfServerCar.FieldGetString("CP_CAR").Trim(),
-                        City = dbfServerCar.FieldGetString("LOCALITE").Trim(),
+                        Street = dbfServerClient.FieldGetString("ADRESSE").Trim(),
+                        HouseNumber= dbfServerClient.FieldGetString("HOUSENR").Trim(),
+                        BoxNumber = dbfServerClient.FieldGetString("BOX").Trim(),
+                        PostalCode = dbfServerClient.FieldGetString("CP_CAR").Trim(),
+                        City = dbfServerClient.FieldGetString("LOCALITE").Trim(),
                         Country = country,
-                        BirthDate = string.IsNullOrEmpty(dbfServerCar.FieldGetString("DTANNIV")) || dbfServerCar.FieldGetString("DTANNIV") == "  -  -    " ? null : dbfServerCar.FieldGetNullableDateTime("DTANNIV")
+                        BirthDate = string.IsNullOrEmpty(dbfServerClient.FieldGetString("DTANNIV")) || dbfServerClient.FieldGetString("DTANNIV") == "  -  -    " ? null : dbfServerClient.FieldGetNullableDateTime("DTANNIV")
                     });
                 }
                 // Deleted rows must also be skipped here, or the loop would never reach EOF.
-                dbfServerCar.Skip(1);
+                dbfServerClient.Skip(1);
             }
-            dbfServerCar.Close();
+            dbfServerClient.Close();
             return true;
         }
         /// <summary>
@@ -204,7 +204,7 @@ namespace ElneLio.Fms
             if (!dbfServer.Used)
             {
                 LastError = "Unable to open " + FilePath + "VOITMOUV.DBF";
-                return false;;
+                return false;
             }
             if (!dbfServer.Gotop())
             {

@@ -20,15 +20,15 @@ namespace ElneLio.Fms
             }
             try
             {
-                var xmlResponse = new XmlSerializerNamespaces();
+                var namespaces = new XmlSerializerNamespaces();
                 // Maps the driver-registrations namespace to the default prefix for every type,
                 // whatever T is.
-                xmlResponse.Add("", "http://fms.rentasolutions.org/fms2/driverRegistrations");
+                namespaces.Add("", "http://fms.rentasolutions.org/fms2/driverRegistrations");
                 var xmlSerializer = new XmlSerializer(typeof(T));
                 var stringWriter = new Utf8StringWriter();
                 using (var writer = XmlWriter.Create(stringWriter, new XmlWriterSettings { Encoding = new UTF8Encoding(true) }))
                 {
-                    xmlSerializer.Serialize(writer, value, xmlResponse);
+                    xmlSerializer.Serialize(writer, value, namespaces);
                     // The result is read while the writer is still open. Whatever the writer has
                     // not yet flushed may be missing from the string.
                     return stringWriter.ToString();
