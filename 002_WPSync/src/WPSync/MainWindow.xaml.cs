@@ -220,12 +220,12 @@ namespace WPSync
             {
                 return;
             }
-            var properties = fireBaseSync.GetType().GetProperty(entity);
-            if (properties == null)
+            var property = fireBaseSync.GetType().GetProperty(entity);
+            if (property == null)
             {
                 return;
             }
-            properties.SetValue(fireBaseSync,objectFireBase);
+            property.SetValue(fireBaseSync,objectFireBase);
         }
         /// <summary>
         /// Watches only the DateTimeSync child of an entity. The context is the entity node path,
@@ -276,15 +276,15 @@ namespace WPSync
             fireBaseSync = new ManagementFireBaseSync();
             fireBaseSync.PropertyChanged += (a, b) =>
             {
-                var proprietyInfo = (a as ManagementFireBaseSync)?.GetType().GetProperty(b.PropertyName);
-                if (proprietyInfo == null)
+                var propertyInfo = (a as ManagementFireBaseSync)?.GetType().GetProperty(b.PropertyName);
+                if (propertyInfo == null)
                 {
                     return;
                 }
 
                 // Runs on the thread that set the property, which for live events is a stream
                 // callback thread. For that reason logging goes through the dispatcher.
-                FireBaseSync objWin = proprietyInfo.GetValue(a) as FireBaseSync ?? new FireBaseSync();
+                FireBaseSync objWin = propertyInfo.GetValue(a) as FireBaseSync ?? new FireBaseSync();
                 
                 // Every source other than DeskTop, including 0 on a blank marker, launches WebSync
                 // and is logged with the label Web.
