@@ -40,6 +40,7 @@ namespace ElneLio.Tests
             Assert.Equal("1980-05-17", Value(regs[0], "Driver/Birthdate"));
             Assert.Equal("TRANSPORTS DUPONT", Value(regs[1], "Client/Name"));
             Assert.Equal("PEETERS", Value(regs[1], "Driver/LastName"));
+            Assert.Equal("Zoë", Value(regs[1], "Driver/FirstName"));
             Assert.Equal("Kerkstraat", Value(regs[1], "Driver/Address/Line1"));
             Assert.Contains("\n  <DriverRegistrationsHeader>", exporter.GetXmlData(true));
         }

@@ -18,7 +18,7 @@ namespace ElneLio.Tests
                     "ADRESSE C 20", "HOUSENR C 5", "BOX C 3", "CP_CAR C 5", "LOCALITE C 12", "CPAYS C 2", "DTANNIV D 8" },
                 new[] { " ", "C001", "BE0123456789", "TRANSPORTS DUPONT", "JEAN", "DUPONT", "jean@dupont.be", "F",
                     "Rue Haute", "12", "B", "4000", "Liège", "B", "19800517" },
-                new[] { " ", "C002", "", "PEETERS", "MARIE", "PEETERS", "", "N",
+                new[] { " ", "C002", "", "PEETERS", "Zoë", "PEETERS", "", "N",
                     "Kerkstraat", "", "", "2000", "Antwerpen", "B", "19900302" },
                 new[] { " ", "C003", "", "ZETA LTD", "", "", "", "E",
                     "Main Street", "1", "", "99999", "Nowhere", "ZZ", "" });

@@ -77,6 +77,14 @@ namespace ElriRio.Tests
         }
 
         [Fact]
+        public void PlacesPlannedAgainAreUpdated()
+        {
+            Assert.Equal("OK", tango.InsertPlanning("ORD-3", Place("ORD-3_C_20240304"), Place("ORD-3_D_20240304"), "VAN-1", "Pallets", "Call first", ""));
+            Assert.Equal("OK", tango.InsertPlanning("ORD-3", Place("ORD-3_C_20240304"), Place("ORD-3_D_20240304"), "VAN-1", "Pallets", "Call twice", ""));
+            Assert.Contains("Call twice", tango.GetPlanning("ORD-3_C_20240304"));
+        }
+
+        [Fact]
         public void ATripIsInsertedThenUpdatedThenCancelled()
         {
             var from = Place("TRIP-1_C");

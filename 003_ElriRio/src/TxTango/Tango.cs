@@ -541,7 +541,7 @@ namespace ElriRio.TxTango
                 try
                 {
                     ExecutionResult result;
-                    if (IsNewPlannning(nID, deviceId) == false)
+                    if (IsNewPlannning(request.Trips == null ? pfrom.PlaceId : nID, deviceId) == false)
                         result = clientTx.Update_Planning(login, request);
                     else
                         result = clientTx.Insert_Planning(login, request);
@@ -571,7 +571,7 @@ namespace ElriRio.TxTango
             {
                 PlanningSelection_V3 request = new PlanningSelection_V3();
                 request.Item = new PlanningItemSelection_V2();
-                request.Item.ID = nID + "_C";
+                request.Item.ID = nID;
                 request.Item.PlanningSelectionType = enumPlanningItemSelectionType.PLACE;
                 GetPlanningInterfaceResult_v5 resultquery = clientTx.Get_Planning_V5(login, request);
                 if (resultquery.Errors.Any())

@@ -145,16 +145,16 @@ namespace ElneLio.Fms
                             break;
                     }
 
-                    // The regex keeps only runs of uppercase A to Z, so lowercase letters,
-                    // accents, spaces and hyphens are dropped from names.
+                    // The regex keeps only letters, so spaces and hyphens are dropped from
+                    // names.
                     customers.Add(new TelleRioCustomer
                     {
                         Reference = dbfServerClient.FieldGetString("NUMCLIENT").Trim(),
                         VatNumber = dbfServerClient.FieldGetString("N_TVA").Trim(),
                         BranchId = "",
                         Name = dbfServerClient.FieldGetString("NOM").Trim(),
-                        FirstName = Regex.Replace(dbfServerClient.FieldGetString("FIRSTNAME").Trim(), "[^A-Z]+", String.Empty),
-                        LastName = Regex.Replace(dbfServerClient.FieldGetString("LASTNAME").Trim(), "[^A-Z]+", String.Empty),
+                        FirstName = Regex.Replace(dbfServerClient.FieldGetString("FIRSTNAME").Trim(), @"[^\p{L}]+", String.Empty),
+                        LastName = Regex.Replace(dbfServerClient.FieldGetString("LASTNAME").Trim(), @"[^\p{L}]+", String.Empty),
                         Email = dbfServerClient.FieldGetString("EMAIL").Trim(),
                         Language = lang,
                         Street = dbfServerClient.FieldGetString("ADRESSE").Trim(),
@@ -306,7 +306,7 @@ namespace ElneLio.Fms
                                 // With no separate driver reference, or an unknown one, the client
                                 // is used as the driver.
                                 driver ??= client;
-                                // A driver needs a birth date and uppercase names. A failed check
+                                // A driver needs a birth date and names. A failed check
                                 // leaves Driver unset but keeps the registration.
                                 if (driver != null && driver.BirthDate.HasValue &&
                                     !string.IsNullOrEmpty(driver.Language) &&
